@@ -1,5 +1,40 @@
 namespace T4TemplatesIntegration.Controllers
 {
+  public partial class AccountController
+  {
+    [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
+    public readonly string Area = "";
+    [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
+    public readonly string Name = "Account";
+
+    [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
+    [System.Diagnostics.DebuggerNonUserCode]
+    protected AccountController(T4MVC.Dummy d) { }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
+    public ActionNamesClass ActionNames { get { return s_actions; } }
+    static readonly ActionNamesClass s_actions = new ActionNamesClass();
+    [System.Diagnostics.DebuggerNonUserCode]
+    [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
+    public class ActionNamesClass
+    {
+      public readonly string LogOn = "LogOn";
+      public readonly string LogOff = "LogOff";
+      public readonly string Register = "Register";
+      public readonly string ChangePassword = "ChangePassword";
+      public readonly string ChangePasswordSuccess = "ChangePasswordSuccess";
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
+    [System.Diagnostics.DebuggerNonUserCode]
+    protected System.Web.Mvc.RedirectToRouteResult RedirectToAction(System.Web.Mvc.ActionResult result)
+    {
+      var callInfo = result.GetT4MVCResult();
+      return base.RedirectToRoute(callInfo.RouteValueDictionary);
+    }
+  }
+
   [System.CodeDom.Compiler.GeneratedCode("T4MVC", "2.0")]
   [System.Diagnostics.DebuggerNonUserCode]
   public class T4MVC_AccountController : AccountController
