@@ -1,0 +1,1 @@
+<%@ Application Inherits="T4TemplatesIntegration.MvcApplication" Language="C#" %>
